@@ -11,7 +11,7 @@ namespace MacroClientWrapper
         /// </summary>
         public Window GetMainWindow()
         {
-            return Application.Current.MainWindow;
+            return Application.Current?.MainWindow;
         }
     }
 }
