@@ -35,16 +35,16 @@ namespace MacroClientWrapper
         /// </summary>
         public string ShowSaveDialog(string name)
         {
-            SaveFileDialog objOpenFileDialog = new SaveFileDialog()
+            SaveFileDialog objSaveFileDialog = new SaveFileDialog()
             {
                 Filter = "XML Files (*.xml)|*.xml",
                 InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
                 FileName = name
             };
-            bool? DialogOk = objOpenFileDialog.ShowDialog();
+            bool? DialogOk = objSaveFileDialog.ShowDialog();
             if (DialogOk == true)
             {
-                return objOpenFileDialog.FileName;
+                return objSaveFileDialog.FileName;
             }
 
             return string.Empty;
