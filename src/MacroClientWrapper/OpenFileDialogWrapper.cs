@@ -20,8 +20,7 @@ namespace MacroClientWrapper
                 InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop)
             };
             // ShowDialog returns null or false when the user cancels.
-            bool? DialogOk = objOpenFileDialog.ShowDialog();
-            if (DialogOk == true)
+            if (objOpenFileDialog.ShowDialog() == true)
             {
                 return objOpenFileDialog.FileName;
             }
@@ -41,8 +40,7 @@ namespace MacroClientWrapper
                 InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
                 FileName = name
             };
-            bool? DialogOk = objSaveFileDialog.ShowDialog();
-            if (DialogOk == true)
+            if (objSaveFileDialog.ShowDialog() == true)
             {
                 return objSaveFileDialog.FileName;
             }
